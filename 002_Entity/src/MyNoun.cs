@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// One term.
+	/// </summary>
+	public class MyNoun
+	{
+	}
+}

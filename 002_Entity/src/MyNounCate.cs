@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// A category of terms.
+	/// </summary>
+	public class MyNounCate
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// One print record.
+	/// </summary>
+	public class MyPrintRecord
+	{
+	}
+}

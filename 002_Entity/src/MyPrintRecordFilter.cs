@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// The filter for listing print records.
+	/// </summary>
+	public class MyPrintRecordFilter
+	{
+	}
+}

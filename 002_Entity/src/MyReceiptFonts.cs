@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// The fonts of the receipt.
+	/// </summary>
+	public class MyReceiptFonts
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// The receipt template.
+	/// </summary>
+	public class MyReceiptTemplate
+	{
+	}
+}

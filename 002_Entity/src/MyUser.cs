@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// A user account.
+	/// </summary>
+	public class MyUser
+	{
+	}
+}

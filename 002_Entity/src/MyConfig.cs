@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using ProtoBuf;
@@ -17,26 +16,20 @@ namespace Entity
 
 		public string Key
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get;
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set;
 		}
 
 		public string Value
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get;
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MyConfig()
 		{
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		static MyConfig()
 		{
 			// The static constructor fills only Key on both shared entries; Value stays null until
